@@ -194,16 +194,9 @@ static class Program
         if (type == 0x26)
         {
             r.ReadByte();
-            switch (r.ReadByte())
-            {
-                case 0: return null;
-                case 1: return (long)r.ReadByte();
-                case 2: return (long)r.ReadInt16();
-                case 4: return (long)r.ReadInt32();
-                default: return r.ReadInt64();
-            }
+            return r.ReadByte() == 0 ? null : (object)(long)r.ReadInt32();
         }
-        if (type != 0xE7 && type != 0xEF) throw new NotSupportedException("parameter type " + type);
+        if (type != 0xE7) throw new NotSupportedException("parameter type " + type);
         ushort maxLength = r.ReadUInt16();
         r.ReadBytes(5);
         if (maxLength != 0xFFFF)
