@@ -142,26 +142,25 @@ static class Program
 
     static byte[] Login()
     {
-        var w = new BinaryWriter(new MemoryStream());
-        Token(w, 0xE3, x => { x.Write((byte)1); BVarChar(x, "Virgo"); BVarChar(x, "master"); });
-        Token(w, 0xE3, x => { x.Write((byte)7); x.Write((byte)Collation.Length); x.Write(Collation); x.Write((byte)0); });
-        Token(w, 0xAD, x =>
+        return Bytes(w =>
         {
-            x.Write((byte)1);
-            x.Write(new byte[] { 0x74, 0x00, 0x00, 0x04 });
-            BVarChar(x, "Microsoft SQL Server");
-            x.Write(new byte[] { 11, 0, 0x08, 0x34 });
+            Token(w, 0xE3, x => { x.Write((byte)1); BVarChar(x, "Virgo"); BVarChar(x, "master"); });
+            Token(w, 0xE3, x => { x.Write((byte)7); x.Write((byte)Collation.Length); x.Write(Collation); x.Write((byte)0); });
+            Token(w, 0xAD, x =>
+            {
+                x.Write((byte)1);
+                x.Write(new byte[] { 0x74, 0x00, 0x00, 0x04 });
+                BVarChar(x, "Microsoft SQL Server");
+                x.Write(new byte[] { 11, 0, 0x08, 0x34 });
+            });
+            Done(w, 0xFD, 0, 0, 0);
         });
-        Done(w, 0xFD, 0, 0, 0);
-        return ((MemoryStream)w.BaseStream).ToArray();
     }
 
     static byte[] Batch(SqliteConnection db, byte[] body)
     {
         int headers = BitConverter.ToInt32(body, 0);
-        var w = new BinaryWriter(new MemoryStream());
-        Execute(db, Encoding.Unicode.GetString(body, headers, body.Length - headers), new Dictionary<string, object>(), w, 0xFD);
-        return ((MemoryStream)w.BaseStream).ToArray();
+        return Bytes(w => Execute(db, Encoding.Unicode.GetString(body, headers, body.Length - headers), new Dictionary<string, object>(), w, 0xFD));
     }
 
     // sp_executesql: the statement, its declarations, then each parameter by name.
@@ -179,13 +178,14 @@ static class Program
             r.ReadByte();
             values.Add(new KeyValuePair<string, object>(name, ReadValue(r)));
         }
-        var w = new BinaryWriter(new MemoryStream());
         var parameters = values.Skip(2).ToDictionary(p => p.Key, p => p.Value);
-        Execute(db, (string)values[0].Value, parameters, w, 0xFF);
-        w.Write((byte)0x79);
-        w.Write(0);
-        Done(w, 0xFE, 0, 0, 0);
-        return ((MemoryStream)w.BaseStream).ToArray();
+        return Bytes(w =>
+        {
+            Execute(db, (string)values[0].Value, parameters, w, 0xFF);
+            w.Write((byte)0x79);
+            w.Write(0);
+            Done(w, 0xFE, 0, 0, 0);
+        });
     }
 
     static object ReadValue(BinaryReader r)
@@ -303,12 +303,17 @@ static class Program
 
     static void Token(BinaryWriter w, byte token, Action<BinaryWriter> content)
     {
-        var body = new BinaryWriter(new MemoryStream());
-        content(body);
-        var bytes = ((MemoryStream)body.BaseStream).ToArray();
+        var bytes = Bytes(content);
         w.Write(token);
         w.Write((ushort)bytes.Length);
         w.Write(bytes);
+    }
+
+    static byte[] Bytes(Action<BinaryWriter> write)
+    {
+        var stream = new MemoryStream();
+        write(new BinaryWriter(stream));
+        return stream.ToArray();
     }
 
     static void Done(BinaryWriter w, byte token, ushort status, ushort command, long count)
