@@ -71,18 +71,20 @@ namespace Tests
         {
             var output = Run("001_part.exe", "50\n0\n");
             Check.True(output.Length >= 3, "no answer to the guess");
+            Check.Equal(2, Run("001_part.exe", "0\n").Length);
         }
 
         public static void GuessingGameRefusesAFirstGuessOutsideTheRange()
         {
-            var output = Run("001_part.exe", "101\n50\n");
+            var output = Run("001_part.exe", "101\n50\n0\n");
             Check.Equal("你的输入有误！请输入一个整数（范围从1-100）", output[2]);
-            Check.Equal(3, output.Length);
+            Check.True(output.Length > 3 && (output[3].StartsWith("你猜") || output[3] == "恭喜你，猜对了！"), "the guess after the error was not played");
         }
 
-        public static void FactorialOfFiveIs120()
+        public static void FactorialOfFiveIs120AndOfTwentyFiveIsExact()
         {
             Check.Equal("120", Run("002_part.exe", "5\n\n")[1]);
+            Check.Equal("15511210043330985984000000", Run("002_part.exe", "25\n\n")[1]);
         }
 
         public static void FactorialOfZeroAndOneIsOne()
@@ -93,7 +95,9 @@ namespace Tests
 
         public static void FactorialAsksAgainForANegativeNumber()
         {
-            Check.Equal("请重新输入:", Run("002_part.exe", "-3\n\n")[1]);
+            var output = Run("002_part.exe", "-3\n4\n\n");
+            Check.Equal("请重新输入:", output[1]);
+            Check.Equal("24", output[2]);
         }
     }
 }

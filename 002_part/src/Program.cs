@@ -1,17 +1,22 @@
 using System;
+using System.Numerics;
 
 class Program
 {
 	static void Main(string[] args)
 	{
 		Console.WriteLine("请输入一个非负整数:");
-		int number = Convert.ToInt32(Console.ReadLine());
+		BigInteger number = Convert.ToInt32(Console.ReadLine());
 		int factor;
-		if (number < 0) Console.WriteLine("请重新输入:");
-		else if (number == 1|| number==0) Console.WriteLine("n!=1");
+		while (number < 0)
+		{
+			Console.WriteLine("请重新输入:");
+			number = Convert.ToInt32(Console.ReadLine());
+		}
+		if (number == 1|| number==0) Console.WriteLine("n!=1");
         else
         {
-			factor = number;
+			factor = (int)number;
 			while (factor > 1)
 			{
 				// number becomes the running product; for 4, the loop gives 4*3*2*1 = 24.
