@@ -31,9 +31,9 @@ namespace WindowsFormsApplication1
                 }
                 dataReader.Close();
             }
-            catch (Exception sdg)
+            catch (Exception ex)
             {
-                MessageBox.Show(sdg.Message);
+                MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -58,9 +58,9 @@ namespace WindowsFormsApplication1
                 // The building list is enabled only after its fill succeeds.
                 cboBuildNo.Enabled = true;
             }
-            catch (Exception sdg)
+            catch (Exception ex)
             {
-                MessageBox.Show(sdg.Message);
+                MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -71,26 +71,22 @@ namespace WindowsFormsApplication1
         private bool IsValidataInput()
         {
             // With DropDownList style, Text is empty only when nothing is selected.
-            bool flag = !(cboBuildArea.Text == "");
-            if (!flag)
+            if (cboBuildArea.Text == "")
             {
                 MessageBox.Show("请选择地理区域！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;
             }
-            flag = !(cboBuildNo.Text == "");
-            if (!flag)
+            if (cboBuildNo.Text == "")
             {
                 MessageBox.Show("请选择宿舍楼号！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;
             }
-            flag = !(cboDormNo.Text == "");
-            if (!flag)
+            if (cboDormNo.Text == "")
             {
                 MessageBox.Show("请选择宿舍号码！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;
             }
-            flag = !(txtDormMsg.Text.Trim() == "");
-            if (!flag)
+            if (txtDormMsg.Text.Trim() == "")
             {
                 MessageBox.Show("请记录违规信息！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;
@@ -117,9 +113,9 @@ namespace WindowsFormsApplication1
                 // The room list is enabled only after its fill succeeds.
                 cboDormNo.Enabled = true;
             }
-            catch (Exception rtf)
+            catch (Exception ex)
             {
-                MessageBox.Show(rtf.Message);
+                MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -129,10 +125,7 @@ namespace WindowsFormsApplication1
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            // flag is true when input is invalid, so the insert runs only after every check
-            // passes.
-            bool flag = !this.IsValidataInput();
-            if (!flag)
+            if (this.IsValidataInput())
             {
                 string sql = "insert into DB_DormDes(buildArea,buildNo,dormNo,foulsTime,dormMsg) values(@buildArea,@buildNo,@dormNo,@foulsTime,@dormMsg)";
                 // foulsTime is sent as the picker's short-format text, so the server must parse
@@ -150,8 +143,7 @@ namespace WindowsFormsApplication1
                     int result = DBHelper.GetDsqlResult(sql, parameters);
                     // GetDsqlResult returns 1 whenever the statement ran and -1 after it has shown
                     // its own error.
-                    flag = (result == 1);
-                    if (flag)
+                    if (result == 1)
                     {
                         MessageBox.Show("添加记录成功！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -160,9 +152,9 @@ namespace WindowsFormsApplication1
                         MessageBox.Show("添加记录失败！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
-                catch (Exception sdf)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(sdf.Message);
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {
